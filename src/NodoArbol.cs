@@ -49,10 +49,47 @@ namespace MileLio.ParserReglas
     public void setAuxData(IList parametros) { auxData = (List<NodoArbol>)parametros; }
 
     /// <summary>
-    /// Checks that the two operands of a comparison are of kinds that the operator takes.
+    /// Checks that the two operands of a comparison are of kinds that the operator takes: booleans
+    /// for and and or, texts for like and startWith, the same kind for the others. An operand of
+    /// no known kind (a variable, a property, a function call) matches anything.
     /// </summary>
     public void comprobarTiposRelacion()
     {
+      string izq = clase(hijoIzq);
+      string der = clase(hijoDer);
+      string pedida = null;
+      if (tipo == TiposNodo.and || tipo == TiposNodo.or)
+        pedida = "booleano";
+      else if (tipo == TiposNodo.like || tipo == TiposNodo.startWith)
+        pedida = "texto";
+      bool valido = pedida == null
+        ? izq == null || der == null || izq == der
+        : (izq == null || izq == pedida) && (der == null || der == pedida);
+      if (!valido)
+        Utility.error("Tipos incompatibles en '" + texto + "': " + (izq ?? "desconocido") + " y " + (der ?? "desconocido"));
+    }
+
+    // The kind of value a node gives, or null where it is not known before evaluation.
+    private static string clase(NodoArbol nodo)
+    {
+      switch (nodo.tipo)
+      {
+        case TiposNodo.valor_int:
+        case TiposNodo.valor_float:
+        case TiposNodo.mas:
+        case TiposNodo.menos:
+        case TiposNodo.por:
+        case TiposNodo.dividido:
+        case TiposNodo.mod:
+        case TiposNodo.opuesto:
+          return "numero";
+        case TiposNodo.valor_string:
+          return "texto";
+        case TiposNodo.valor_bool:
+          return "booleano";
+        default:
+          return null;
+      }
     }
 
     /// <summary>The text of the node with the text of its children either side: articulo.rubro.</summary>

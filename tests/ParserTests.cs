@@ -159,4 +159,16 @@ public class ParserTests
     }, tokens);
     Assert.Contains("'&'", Assert.Throws<Exception>(() => yylex.next_token()).Message);
   }
+
+  [Fact]
+  public void ComprobacionDeTipos()
+  {
+    Assert.Equal(">:mayor($x:variableNegocio, 3:valor_int)", Arbol(Parse("[a.b] () $x > 3").getCondicion()));
+    Parse("[a.b] () [a.b] LIKE \"x\"");
+    Parse("[a.b] () TRUE && $y");
+    Parse("[a.b] () 2 + 3 = 5.5");
+    Assert.Equal("Tipos incompatibles en '>': texto y numero", Assert.Throws<Exception>(() => Parse("[a.b] () \"a\" > 3")).Message);
+    Assert.Equal("Tipos incompatibles en '=': numero y texto", Assert.Throws<Exception>(() => Parse("[a.b] () 3 LIKE \"x\"")).Message);
+    Assert.Equal("Tipos incompatibles en 'OR': numero y booleano", Assert.Throws<Exception>(() => Parse("[a.b] () 1 || TRUE")).Message);
+  }
 }
