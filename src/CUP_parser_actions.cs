@@ -836,7 +836,7 @@ public class CUP_parser_actions {
                 and.setHijoIzq(c1);
 		and.setHijoDer(c2);
 		RESULT = and;
-              CUP_parser_result = new TUVienna.CS_CUP.Runtime.Symbol(3/*FUNCION*/, ((TUVienna.CS_CUP.Runtime.Symbol)CUP_parser_stack.elementAt(CUP_parser_top-2)).left, ((TUVienna.CS_CUP.Runtime.Symbol)CUP_parser_stack.elementAt(CUP_parser_top-0)).right, RESULT);
+              CUP_parser_result = new TUVienna.CS_CUP.Runtime.Symbol(11/*CONDICION*/, ((TUVienna.CS_CUP.Runtime.Symbol)CUP_parser_stack.elementAt(CUP_parser_top-2)).left, ((TUVienna.CS_CUP.Runtime.Symbol)CUP_parser_stack.elementAt(CUP_parser_top-0)).right, RESULT);
             }
           return CUP_parser_result;
 
