@@ -54,8 +54,8 @@ public class CUP_parser_actions {
                 // unlike the propiedad nodes built from VARIABLE in the function parameter rules.
                 NodoArbol nodo = new NodoArbol(variable.ToString(), TiposNodo.variableNegocio);                  
                             RESULT = nodo;
-              // The first argument is the nonterminal number from the parse table. It must match
-              // the grammar, because the parser uses it to pick the next state.
+              // The first argument is the nonterminal number of the rule's left side, as in the
+              // grammar. The parser takes the next state from its production table, not from it.
               CUP_parser_result = new TUVienna.CS_CUP.Runtime.Symbol(10/*VARIABLE*/, ((TUVienna.CS_CUP.Runtime.Symbol)CUP_parser_stack.elementAt(CUP_parser_top-0)).left, ((TUVienna.CS_CUP.Runtime.Symbol)CUP_parser_stack.elementAt(CUP_parser_top-0)).right, RESULT);
             }
           return CUP_parser_result;
