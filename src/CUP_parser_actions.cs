@@ -52,8 +52,7 @@ public class CUP_parser_actions {
                 // The token value becomes the node text through ToString, so the node stores the
                 // text the lexer gave and not a parsed number. The node is typed variableNegocio,
                 // unlike the propiedad nodes built from VARIABLE in the function parameter rules.
-                NodoArbol nodo = new NodoArbol(variable.ToString(), TiposNodo.variableNegocio);                  
-                            RESULT = nodo;
+                RESULT = new NodoArbol(variable.ToString(), TiposNodo.variableNegocio);
               // The first argument is the nonterminal number of the rule's left side, as in the
               // grammar. The parser takes the next state from its production table, not from it.
               CUP_parser_result = new TUVienna.CS_CUP.Runtime.Symbol(10/*VARIABLE*/, ((TUVienna.CS_CUP.Runtime.Symbol)CUP_parser_stack.elementAt(CUP_parser_top-0)).left, ((TUVienna.CS_CUP.Runtime.Symbol)CUP_parser_stack.elementAt(CUP_parser_top-0)).right, RESULT);
@@ -202,8 +201,7 @@ public class CUP_parser_actions {
 		 
 		// This rule has no child symbols. A bare OR node is returned, and the rule that uses it
 		// attaches the operands later.
-		NodoArbol or = new NodoArbol("OR", TiposNodo.or);
-            	RESULT =or;
+		RESULT = new NodoArbol("OR", TiposNodo.or);
               CUP_parser_result = new TUVienna.CS_CUP.Runtime.Symbol(9/*OPERADOR_RELACIONAL*/, ((TUVienna.CS_CUP.Runtime.Symbol)CUP_parser_stack.elementAt(CUP_parser_top-0)).left, ((TUVienna.CS_CUP.Runtime.Symbol)CUP_parser_stack.elementAt(CUP_parser_top-0)).right, RESULT);
             }
           return CUP_parser_result;
@@ -216,8 +214,7 @@ public class CUP_parser_actions {
 					 
 		// A childless AND node is returned here as well. Its children are set by the enclosing
 		// rule.
-		NodoArbol and = new NodoArbol("AND",TiposNodo.and);
-           	RESULT =and;
+		RESULT = new NodoArbol("AND",TiposNodo.and);
               CUP_parser_result = new TUVienna.CS_CUP.Runtime.Symbol(9/*OPERADOR_RELACIONAL*/, ((TUVienna.CS_CUP.Runtime.Symbol)CUP_parser_stack.elementAt(CUP_parser_top-0)).left, ((TUVienna.CS_CUP.Runtime.Symbol)CUP_parser_stack.elementAt(CUP_parser_top-0)).right, RESULT);
             }
           return CUP_parser_result;
@@ -309,8 +306,7 @@ public class CUP_parser_actions {
 	        // A call with no parameter list. Aux data is not set on this node, unlike the
 	        // parameterised form, so code that reads the parameters must allow for it being
 	        // absent.
-	        NodoArbol llamado =  new NodoArbol(id.ToString(), TiposNodo.llamadoFuncion);
-	        RESULT = llamado;
+	        RESULT = new NodoArbol(id.ToString(), TiposNodo.llamadoFuncion);
               // This rule has three symbols. The span starts at the identifier (top-2) and ends at
               // the last symbol (top-0).
               CUP_parser_result = new TUVienna.CS_CUP.Runtime.Symbol(13/*VALOR_FN*/, ((TUVienna.CS_CUP.Runtime.Symbol)CUP_parser_stack.elementAt(CUP_parser_top-2)).left, ((TUVienna.CS_CUP.Runtime.Symbol)CUP_parser_stack.elementAt(CUP_parser_top-0)).right, RESULT);
@@ -375,8 +371,7 @@ public class CUP_parser_actions {
 		
 		// A VARIABLE used as a parameter becomes a propiedad node, which is different from the
 		// variableNegocio type produced by the VARIABLE rule.
-		NodoArbol nodo = new NodoArbol(variable.ToString(), TiposNodo.propiedad);
-		RESULT = nodo;
+		RESULT = new NodoArbol(variable.ToString(), TiposNodo.propiedad);
               CUP_parser_result = new TUVienna.CS_CUP.Runtime.Symbol(8/*PARAM_FN*/, ((TUVienna.CS_CUP.Runtime.Symbol)CUP_parser_stack.elementAt(CUP_parser_top-0)).left, ((TUVienna.CS_CUP.Runtime.Symbol)CUP_parser_stack.elementAt(CUP_parser_top-0)).right, RESULT);
             }
           return CUP_parser_result;
@@ -597,8 +592,7 @@ public class CUP_parser_actions {
 		
 		// This uses the NodoArbol constructor that takes a node, not the constructor that takes
 		// text and a type.
-		NodoArbol not = new NodoArbol(valor_b);
-            	RESULT =not;
+		RESULT = new NodoArbol(valor_b);
               CUP_parser_result = new TUVienna.CS_CUP.Runtime.Symbol(5/*VALOR_A*/, ((TUVienna.CS_CUP.Runtime.Symbol)CUP_parser_stack.elementAt(CUP_parser_top-2)).left, ((TUVienna.CS_CUP.Runtime.Symbol)CUP_parser_stack.elementAt(CUP_parser_top-0)).right, RESULT);
             }
           return CUP_parser_result;
@@ -906,10 +900,9 @@ public class CUP_parser_actions {
 		
 		// The point node is reused as the parent, with the prefix on the left and the last id on
 		// the right. A key written a.b.c becomes point(point(a, b), c).
-		NodoArbol id_ = point;
-		id_.setHijoIzq(propiedad_key);
-		id_.setHijoDer(id);
-		RESULT = id_;
+		point.setHijoIzq(propiedad_key);
+		point.setHijoDer(id);
+		RESULT = point;
               CUP_parser_result = new TUVienna.CS_CUP.Runtime.Symbol(2/*PROPIEDAD_KEY*/, ((TUVienna.CS_CUP.Runtime.Symbol)CUP_parser_stack.elementAt(CUP_parser_top-2)).left, ((TUVienna.CS_CUP.Runtime.Symbol)CUP_parser_stack.elementAt(CUP_parser_top-0)).right, RESULT);
             }
           return CUP_parser_result;
@@ -930,10 +923,9 @@ public class CUP_parser_actions {
 		
 		// This works the same way for properties. Each extra ".id" adds a new point node above the
 		// path built so far, so the tree grows to the left.
-		NodoArbol id_ = point;
-		id_.setHijoIzq(propiedad);
-		id_.setHijoDer(id);
-		RESULT = id_;
+		point.setHijoIzq(propiedad);
+		point.setHijoDer(id);
+		RESULT = point;
               CUP_parser_result = new TUVienna.CS_CUP.Runtime.Symbol(2/*PROPIEDAD*/, ((TUVienna.CS_CUP.Runtime.Symbol)CUP_parser_stack.elementAt(CUP_parser_top-2)).left, ((TUVienna.CS_CUP.Runtime.Symbol)CUP_parser_stack.elementAt(CUP_parser_top-0)).right, RESULT);
             }
           return CUP_parser_result;
@@ -954,10 +946,9 @@ public class CUP_parser_actions {
 		
 		// The same path building as the PROPIEDAD rule: the existing point node is given both of
 		// its children and returned.
-		NodoArbol id_ = point;
-		id_.setHijoIzq(propiedad);
-		id_.setHijoDer(id);
-		RESULT = id_;
+		point.setHijoIzq(propiedad);
+		point.setHijoDer(id);
+		RESULT = point;
               CUP_parser_result = new TUVienna.CS_CUP.Runtime.Symbol(2/*PROPIEDAD*/, ((TUVienna.CS_CUP.Runtime.Symbol)CUP_parser_stack.elementAt(CUP_parser_top-2)).left, ((TUVienna.CS_CUP.Runtime.Symbol)CUP_parser_stack.elementAt(CUP_parser_top-0)).right, RESULT);
             }
           return CUP_parser_result;
@@ -1023,10 +1014,9 @@ public class CUP_parser_actions {
 		
 		// The middle symbol's node is reused as the operator. The left and right values become its
 		// children.
-		NodoArbol porc = ev;
-		porc.setHijoIzq(valor_izq);
-		porc.setHijoDer(id);
-		RESULT = porc;
+		ev.setHijoIzq(valor_izq);
+		ev.setHijoDer(id);
+		RESULT = ev;
               CUP_parser_result = new TUVienna.CS_CUP.Runtime.Symbol(2/*VALOR_SQL*/, ((TUVienna.CS_CUP.Runtime.Symbol)CUP_parser_stack.elementAt(CUP_parser_top-2)).left, ((TUVienna.CS_CUP.Runtime.Symbol)CUP_parser_stack.elementAt(CUP_parser_top-0)).right, RESULT);
             }
           return CUP_parser_result;
@@ -1063,13 +1053,11 @@ public class CUP_parser_actions {
 		int fxleft = ((TUVienna.CS_CUP.Runtime.Symbol)CUP_parser_stack.elementAt(CUP_parser_top-2)).left;
 		int fxright = ((TUVienna.CS_CUP.Runtime.Symbol)CUP_parser_stack.elementAt(CUP_parser_top-2)).right;
 		NodoArbol f = (NodoArbol)((TUVienna.CS_CUP.Runtime.Symbol) CUP_parser_stack.elementAt(CUP_parser_top-2)).value;
-		NodoArbol x = f;
 		// This form has a function but no parameter list or condition, so both are passed to
 		// ParsedRule as null.
 		List<NodoArbol> parametros = null;
 		NodoArbol condiciones = null;
-		ParsedRule lala = new ParsedRule(x,parametros,condiciones);
-		RESULT =lala ;
+		RESULT = new ParsedRule(f,parametros,condiciones);
               CUP_parser_result = new TUVienna.CS_CUP.Runtime.Symbol(1/*DEFPROMOCIONES*/, ((TUVienna.CS_CUP.Runtime.Symbol)CUP_parser_stack.elementAt(CUP_parser_top-2)).left, ((TUVienna.CS_CUP.Runtime.Symbol)CUP_parser_stack.elementAt(CUP_parser_top-0)).right, RESULT);
             }
           return CUP_parser_result;
@@ -1084,13 +1072,11 @@ public class CUP_parser_actions {
 		int cxleft = ((TUVienna.CS_CUP.Runtime.Symbol)CUP_parser_stack.elementAt(CUP_parser_top-0)).left;
 		int cxright = ((TUVienna.CS_CUP.Runtime.Symbol)CUP_parser_stack.elementAt(CUP_parser_top-0)).right;
 		NodoArbol c = (NodoArbol)((TUVienna.CS_CUP.Runtime.Symbol) CUP_parser_stack.elementAt(CUP_parser_top-0)).value;
-		NodoArbol x = f;
 		// This form has a function and a condition but no parameters, so the parameter list is
 		// null and not an empty list.
 		List<NodoArbol> parametros = null;
 		NodoArbol condiciones = c;
-		ParsedRule lala = new ParsedRule(x,parametros,condiciones);
-		RESULT =lala ;
+		RESULT = new ParsedRule(f,parametros,condiciones);
               CUP_parser_result = new TUVienna.CS_CUP.Runtime.Symbol(1/*DEFPROMOCIONES*/, ((TUVienna.CS_CUP.Runtime.Symbol)CUP_parser_stack.elementAt(CUP_parser_top-3)).left, ((TUVienna.CS_CUP.Runtime.Symbol)CUP_parser_stack.elementAt(CUP_parser_top-0)).right, RESULT);
             }
           return CUP_parser_result;
@@ -1126,13 +1112,11 @@ public class CUP_parser_actions {
 		int cxleft = ((TUVienna.CS_CUP.Runtime.Symbol)CUP_parser_stack.elementAt(CUP_parser_top-0)).left;
 		int cxright = ((TUVienna.CS_CUP.Runtime.Symbol)CUP_parser_stack.elementAt(CUP_parser_top-0)).right;
 		NodoArbol c = (NodoArbol)((TUVienna.CS_CUP.Runtime.Symbol) CUP_parser_stack.elementAt(CUP_parser_top-0)).value;
-		NodoArbol x = f;
 		// The cast works only because every parameter list is created as List<NodoArbol> by the
 		// list rules above.
 		List<NodoArbol> parametros =(List<NodoArbol>) lp;
 		NodoArbol condiciones = c;
-		ParsedRule lala = new ParsedRule(x,parametros,condiciones);
-		RESULT = lala;
+		RESULT = new ParsedRule(f,parametros,condiciones);
               CUP_parser_result = new TUVienna.CS_CUP.Runtime.Symbol(1/*DEFPROMOCIONES*/, ((TUVienna.CS_CUP.Runtime.Symbol)CUP_parser_stack.elementAt(CUP_parser_top-4)).left, ((TUVienna.CS_CUP.Runtime.Symbol)CUP_parser_stack.elementAt(CUP_parser_top-0)).right, RESULT);
             }
           return CUP_parser_result;
