@@ -875,11 +875,11 @@ public class CUP_parser_actions {
 	  case 13: // PROPIEDAD_KEY ::= LBracketKey PROPIEDAD_SQL RBracketKey 
 	    {
               System.Collections.IList RESULT = null;
-		int lbracketxleft = ((TUVienna.CS_CUP.Runtime.Symbol)CUP_parser_stack.elementAt(CUP_parser_top-1)).left;
-		int lbracketxright = ((TUVienna.CS_CUP.Runtime.Symbol)CUP_parser_stack.elementAt(CUP_parser_top-1)).right;
+		int propiedad_sqlxleft = ((TUVienna.CS_CUP.Runtime.Symbol)CUP_parser_stack.elementAt(CUP_parser_top-1)).left;
+		int propiedad_sqlxright = ((TUVienna.CS_CUP.Runtime.Symbol)CUP_parser_stack.elementAt(CUP_parser_top-1)).right;
 		// The list between the two bracket symbols is passed through without copying.
-		System.Collections.IList lbracket = (System.Collections.IList)((TUVienna.CS_CUP.Runtime.Symbol) CUP_parser_stack.elementAt(CUP_parser_top-1)).value;
-		RESULT = lbracket;
+		System.Collections.IList propiedad_sql = (System.Collections.IList)((TUVienna.CS_CUP.Runtime.Symbol) CUP_parser_stack.elementAt(CUP_parser_top-1)).value;
+		RESULT = propiedad_sql;
               CUP_parser_result = new TUVienna.CS_CUP.Runtime.Symbol(15/*PROPIEDAD_SQL*/, ((TUVienna.CS_CUP.Runtime.Symbol)CUP_parser_stack.elementAt(CUP_parser_top-2)).left, ((TUVienna.CS_CUP.Runtime.Symbol)CUP_parser_stack.elementAt(CUP_parser_top-0)).right, RESULT);
             }
           return CUP_parser_result;
@@ -1005,18 +1005,18 @@ public class CUP_parser_actions {
 		int valor_izqxleft = ((TUVienna.CS_CUP.Runtime.Symbol)CUP_parser_stack.elementAt(CUP_parser_top-2)).left;
 		int valor_izqxright = ((TUVienna.CS_CUP.Runtime.Symbol)CUP_parser_stack.elementAt(CUP_parser_top-2)).right;
 		NodoArbol valor_izq = (NodoArbol)((TUVienna.CS_CUP.Runtime.Symbol) CUP_parser_stack.elementAt(CUP_parser_top-2)).value;
-		int evxleft = ((TUVienna.CS_CUP.Runtime.Symbol)CUP_parser_stack.elementAt(CUP_parser_top-1)).left;
-		int evxright = ((TUVienna.CS_CUP.Runtime.Symbol)CUP_parser_stack.elementAt(CUP_parser_top-1)).right;
-		NodoArbol ev = (NodoArbol)((TUVienna.CS_CUP.Runtime.Symbol) CUP_parser_stack.elementAt(CUP_parser_top-1)).value;
+		int pointxleft = ((TUVienna.CS_CUP.Runtime.Symbol)CUP_parser_stack.elementAt(CUP_parser_top-1)).left;
+		int pointxright = ((TUVienna.CS_CUP.Runtime.Symbol)CUP_parser_stack.elementAt(CUP_parser_top-1)).right;
+		NodoArbol point = (NodoArbol)((TUVienna.CS_CUP.Runtime.Symbol) CUP_parser_stack.elementAt(CUP_parser_top-1)).value;
 		int idxleft = ((TUVienna.CS_CUP.Runtime.Symbol)CUP_parser_stack.elementAt(CUP_parser_top-0)).left;
 		int idxright = ((TUVienna.CS_CUP.Runtime.Symbol)CUP_parser_stack.elementAt(CUP_parser_top-0)).right;
 		NodoArbol id = (NodoArbol)((TUVienna.CS_CUP.Runtime.Symbol) CUP_parser_stack.elementAt(CUP_parser_top-0)).value;
 		
-		// The middle symbol's node is reused as the operator. The left and right values become its
+		// The point node is reused as the parent of the key. The left and right ids become its
 		// children.
-		ev.setHijoIzq(valor_izq);
-		ev.setHijoDer(id);
-		RESULT = ev;
+		point.setHijoIzq(valor_izq);
+		point.setHijoDer(id);
+		RESULT = point;
               CUP_parser_result = new TUVienna.CS_CUP.Runtime.Symbol(2/*VALOR_SQL*/, ((TUVienna.CS_CUP.Runtime.Symbol)CUP_parser_stack.elementAt(CUP_parser_top-2)).left, ((TUVienna.CS_CUP.Runtime.Symbol)CUP_parser_stack.elementAt(CUP_parser_top-0)).right, RESULT);
             }
           return CUP_parser_result;
